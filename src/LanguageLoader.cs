@@ -37,14 +37,14 @@ public class LanguageLoader : MonoBehaviour {
 	public static string []Portuguese_Dialogs;
 	public static bool[] UpdateLanguageComplete;
 	/// <summary>
-	/// Set in the Inspector. Every array is this long, and Start writes dialogue indices up to 71,
-	/// so this must be at least 72 or Start throws.
+	/// Set in the Inspector. Every array but UN_KEY_COMMONLANG is this long, and Start writes
+	/// dialogue indices up to 71, so this must be at least 72 or Start throws.
 	/// </summary>
 	public int IndexSize;
 	// Use this for initialization
 	void Start () {
-		// All arrays share IndexSize because the Update loops take their bound from
-		// UN_KEY_COMMONLANG and UN_KEY and index the other arrays with the same i.
+		// The Update loops take their bound from UN_KEY_COMMONLANG, one entry per label, and from
+		// UN_KEY, and index the other arrays with the same i, so those are IndexSize long.
 		UpdateLanguageComplete =  new bool[IndexSize];
 		USA =  new string[IndexSize];
 		Spanish =  new string[IndexSize];
@@ -56,7 +56,7 @@ public class LanguageLoader : MonoBehaviour {
 		USA_Dialogs = new string[IndexSize];		
 		Spanish_Dialogs = new string[IndexSize];			
 		Portuguese_Dialogs = new string[IndexSize];	
-		UN_KEY_COMMONLANG = new int[IndexSize];
+		UN_KEY_COMMONLANG = new int[58];
 
 		// Entry i maps menu label i (USA[i], Spanish[i], Portuguese[i]) to its saved "LANG" key.
 		// Keep it lined up with the label arrays when adding a label.
@@ -117,7 +117,7 @@ public class LanguageLoader : MonoBehaviour {
 		UN_KEY_COMMONLANG[54] = 54;
 		UN_KEY_COMMONLANG[55] = 55;
 		UN_KEY_COMMONLANG[56] = 56;
-		UN_KEY_COMMONLANG[56] = 57;	
+		UN_KEY_COMMONLANG[57] = 57;	
 
 
 		// Label indices must match UN_KEY_COMMONLANG. Reordering a line here moves its text to a
@@ -179,7 +179,7 @@ public class LanguageLoader : MonoBehaviour {
 		USA[54]="Play";
 		USA[55]="Congratulations";
 		USA[56]="Times Up";		
-		USA[56]="Previous Episode";
+		USA[57]="Previous Episode";
 
 		Spanish[0]="Jugar";
 		Spanish[1]="Salir";
@@ -238,7 +238,7 @@ public class LanguageLoader : MonoBehaviour {
 		Spanish[54]="Jugar";
 		Spanish[55]="Enhorabuena";
 		Spanish[56]="Se acabÃ³ el tiempo";		
-		Spanish[56]="Anterior Episodio";
+		Spanish[57]="Anterior Episodio";
 
 		Portuguese[0]="Jogar";
 		Portuguese[1]="Abandonar";
@@ -297,7 +297,7 @@ public class LanguageLoader : MonoBehaviour {
 		Portuguese[54]="Jogar";
 		Portuguese[55]="ParabÃ©ns";
 		Portuguese[56]="Tiempo Esgotado";		
-		Portuguese[56]="Anterior EpisÃ³dio";
+		Portuguese[57]="Anterior EpisÃ³dio";
 
 		// Each scene's run starts again at 0. For example, indices 9 to 12 are scene 12, positions
 		// 0 to 3, matching GetTotalDialog12 = 4.
@@ -658,7 +658,7 @@ public class LanguageLoader : MonoBehaviour {
 			// it is still saved and the flag is still cleared.
 			switch(AppCount.LanguageSelected) {
 			case 1:
-				// The loop length comes from UN_KEY_COMMONLANG, which is IndexSize long. The label
+				// The loop length comes from UN_KEY_COMMONLANG, which has one entry per label. The label
 				// arrays must therefore be at least that long.
 				for(int i=0;i<UN_KEY_COMMONLANG.Length;i++)
 				{

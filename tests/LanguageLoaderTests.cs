@@ -26,6 +26,9 @@ public class LanguageLoaderTests {
 		Call(loader, "Update");
 		Assert.Equal(1, PlayerPrefs.GetInt("SelectedLanuuage"));
 		Assert.Equal("Options", PlayerPrefs.GetString("LANG3"));
+		Assert.Equal("Play", PlayerPrefs.GetString("LANG0"));
+		Assert.Equal("Times Up", PlayerPrefs.GetString("LANG56"));
+		Assert.Equal("Previous Episode", PlayerPrefs.GetString("LANG57"));
 		Assert.StartsWith("I found a picture of Miss Elizabeth", PlayerPrefs.GetString("12DialogGet0"));
 		Assert.Equal(2, PlayerPrefs.GetInt("5CharGet1"));
 		Assert.False(AppCount.LanguageChanged);
