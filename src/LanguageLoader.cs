@@ -684,11 +684,11 @@ public class LanguageLoader : MonoBehaviour {
 				}
 				for(int i=0;i<UN_KEY.Length;i++)
 				{
-					// The Spanish and Portuguese branches key dialogue by position alone ("Dialog"
-					// plus the position), without the scene number, so each later scene writes
-					// over earlier ones at the same position.
+					// Scene-qualified keys, as in English. Spanish_Dialogs and Portuguese_Dialogs
+					// hold no lines yet, so a line with no translation is saved in English.
 					PlayerPrefs.SetString("Dialogterm"+UN_KEY[i],CH_TEM[i].ToString());
-					PlayerPrefs.SetString("Dialog"+UN_KEY[i],Spanish_Dialogs[i]);
+					PlayerPrefs.SetString(SceenKey[i] + "DialogGet" + UN_KEY[i],Spanish_Dialogs[i] ?? USA_Dialogs[i]);
+					PlayerPrefs.SetInt(SceenKey[i] + "CharGet" + UN_KEY[i],Character[i]);
 				}
 				break;
 			case 3:
@@ -700,7 +700,8 @@ public class LanguageLoader : MonoBehaviour {
 				for(int i=0;i<UN_KEY.Length;i++)
 				{
 					PlayerPrefs.SetString("Dialogterm"+UN_KEY[i],CH_TEM[i].ToString());
-					PlayerPrefs.SetString("Dialog"+UN_KEY[i],Portuguese_Dialogs[i]);
+					PlayerPrefs.SetString(SceenKey[i] + "DialogGet" + UN_KEY[i],Portuguese_Dialogs[i] ?? USA_Dialogs[i]);
+					PlayerPrefs.SetInt(SceenKey[i] + "CharGet" + UN_KEY[i],Character[i]);
 				}
 				break;
 			}

@@ -36,10 +36,15 @@ public class LanguageLoaderTests {
 
 	[Fact]
 	public void SavedLanguageIsRestored() {
+		// As saved by a session that never wrote the English dialogue.
+		PlayerPrefs.SetString("12DialogGet0", "");
+		PlayerPrefs.SetInt("5CharGet1", 0);
 		LanguageLoader loader = Start(1, 2);
 		Call(loader, "Update");
 		Assert.Equal("Opciones", PlayerPrefs.GetString("LANG3"));
 		Assert.Equal(2, PlayerPrefs.GetInt("SelectedLanuuage"));
+		Assert.StartsWith("I found a picture of Miss Elizabeth", PlayerPrefs.GetString("12DialogGet0"));
+		Assert.Equal(2, PlayerPrefs.GetInt("5CharGet1"));
 	}
 
 	[Fact]
@@ -54,10 +59,12 @@ public class LanguageLoaderTests {
 	public void ChangeWhileRunningWritesOnce() {
 		LanguageLoader loader = Start(0, 0);
 		Call(loader, "Update");
+		PlayerPrefs.SetString("12DialogGet0", "");
 		AppCount.LanguageSelected = 3;
 		AppCount.LanguageChanged = true;
 		Call(loader, "Update");
 		Assert.Equal("Brilho", PlayerPrefs.GetString("LANG19"));
+		Assert.StartsWith("I found a picture of Miss Elizabeth", PlayerPrefs.GetString("12DialogGet0"));
 		Assert.Equal(3, PlayerPrefs.GetInt("SelectedLanuuage"));
 		Assert.False(AppCount.LanguageChanged);
 
